@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.State;
-using Ramco.VW.UIControls;
 using Plf.Ramco.WebCallout.Interface;
 
 

@@ -19,9 +19,6 @@ using Microsoft.VisualBasic;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.DS.RAFDataSource;
-using Ramco.VW.SPF.Utility;
-using Ramco.VW.RT.Web.Core.Global;
 using Plf.Ramco.WebCallout.Interface;
 namespace mpmntacmp_
 {
