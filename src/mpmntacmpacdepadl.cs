@@ -1269,7 +1269,7 @@ namespace mpmntacmp_
             }
             catch (Exception ex)
             {
-                FillMessageObject("mpmntacmpacdepadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("mpmntacmpacdepadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1282,7 +1282,7 @@ namespace mpmntacmp_
             }
             catch (Exception ex)
             {
-                FillMessageObject("mpmntacmpacdepadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("mpmntacmpacdepadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1372,7 +1372,7 @@ namespace mpmntacmp_
             }
             catch (Exception ex)
             {
-                FillMessageObject("mpmntacmpacdepadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("mpmntacmpacdepadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1385,7 +1385,7 @@ namespace mpmntacmp_
             }
             catch (Exception ex)
             {
-                FillMessageObject("mpmntacmpacdepadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("mpmntacmpacdepadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -1204,7 +1204,7 @@ using Plf.Ramco.WebCallout.Interface;
 	            }
 	            catch (Exception ex)
 	            {
-	                FillMessageObject("mpmntacmpacdescadl : PreProcess1()", "ILBO0011", ex.Message);
+	                FillMessageObject("mpmntacmpacdescadl : PreProcess2()", "ILBO0012", ex.Message);
 	                throw new Exception(ex.Message, ex);
 	            }
 	        }
@@ -1216,7 +1216,7 @@ using Plf.Ramco.WebCallout.Interface;
 	            }
 	            catch (Exception ex)
 	            {
-	                FillMessageObject("mpmntacmpacdescadl : PreProcess1()", "ILBO0011", ex.Message);
+	                FillMessageObject("mpmntacmpacdescadl : PreProcess2()", "ILBO0012", ex.Message);
 	                throw new Exception(ex.Message, ex);
 	            }
 	        }
@@ -1300,7 +1300,7 @@ using Plf.Ramco.WebCallout.Interface;
 	            }
 	            catch (Exception ex)
 	            {
-	                FillMessageObject("mpmntacmpacdescadl : PreProcess1()", "ILBO0011", ex.Message);
+	                FillMessageObject("mpmntacmpacdescadl : PreProcess3()", "ILBO0013", ex.Message);
 	                throw new Exception(ex.Message, ex);
 	            }
 	        }
@@ -1312,7 +1312,7 @@ using Plf.Ramco.WebCallout.Interface;
 	            }
 	            catch (Exception ex)
 	            {
-	                FillMessageObject("mpmntacmpacdescadl : PreProcess1()", "ILBO0011", ex.Message);
+	                FillMessageObject("mpmntacmpacdescadl : PreProcess3()", "ILBO0013", ex.Message);
 	                throw new Exception(ex.Message, ex);
 	            }
 	        }

@@ -1098,7 +1098,7 @@ catch (Exception err) { FillMessageObject("mpmntacmpacschadl : UpdateScreenData(
             #region Catch Block
             catch (Exception ex)
             {
-                FillMessageObject("mpmntacmpacschadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("mpmntacmpacschadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
             #endregion
@@ -1112,7 +1112,7 @@ catch (Exception err) { FillMessageObject("mpmntacmpacschadl : UpdateScreenData(
             #region Catch Block
             catch (Exception ex)
             {
-                FillMessageObject("mpmntacmpacschadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("mpmntacmpacschadl : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
             #endregion
@@ -1210,7 +1210,7 @@ catch (Exception err) { FillMessageObject("mpmntacmpacschadl : UpdateScreenData(
             #region Catch Block
             catch (Exception ex)
             {
-                FillMessageObject("mpmntacmpacschadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("mpmntacmpacschadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
             #endregion
@@ -1224,7 +1224,7 @@ catch (Exception err) { FillMessageObject("mpmntacmpacschadl : UpdateScreenData(
             #region Catch Block
             catch (Exception ex)
             {
-                FillMessageObject("mpmntacmpacschadl : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("mpmntacmpacschadl : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
             #endregion

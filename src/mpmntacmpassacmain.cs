@@ -1273,7 +1273,7 @@ namespace mpmntacmp_
             }
             catch (System.Exception ex)
             {
-                this.FillMessageObject("mpmntacmpassacmain : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("mpmntacmpassacmain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1286,7 +1286,7 @@ namespace mpmntacmp_
             }
             catch (System.Exception ex)
             {
-                this.FillMessageObject("mpmntacmpassacmain : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("mpmntacmpassacmain : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1377,7 +1377,7 @@ namespace mpmntacmp_
             }
             catch (System.Exception ex)
             {
-                this.FillMessageObject("mpmntacmpassacmain : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("mpmntacmpassacmain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }
@@ -1390,7 +1390,7 @@ namespace mpmntacmp_
             }
             catch (System.Exception ex)
             {
-                this.FillMessageObject("mpmntacmpassacmain : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("mpmntacmpassacmain : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }

@@ -1367,7 +1367,7 @@ namespace mpmntacmp_
 			}
 			catch (System.Exception ex)
 			{
-				FillMessageObject("mpmntacmpent : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("mpmntacmpent : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
 		}
@@ -1380,7 +1380,7 @@ namespace mpmntacmp_
 			}
 			catch (System.Exception ex)
 			{
-				FillMessageObject("mpmntacmpent : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("mpmntacmpent : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
 		}
@@ -1477,7 +1477,7 @@ namespace mpmntacmp_
 			}
 			catch (System.Exception ex)
 			{
-				FillMessageObject("mpmntacmpent : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("mpmntacmpent : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
 		}
@@ -1490,7 +1490,7 @@ namespace mpmntacmp_
 			}
 			catch (System.Exception ex)
 			{
-				FillMessageObject("mpmntacmpent : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("mpmntacmpent : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
 		}

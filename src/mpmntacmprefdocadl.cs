@@ -1769,7 +1769,7 @@ ref System.Exception ex)
             }
             catch (Exception Exe)
             {
-                FillMessageObject("mpmntacmprefdocadl : PreProcess1()", "ILBO0011", Exe.Message);
+                FillMessageObject("mpmntacmprefdocadl : PreProcess2()", "ILBO0012", Exe.Message);
                 throw new Exception(Exe.Message, Exe);
             }
         }
@@ -1784,7 +1784,7 @@ ref System.Exception ex)
             }
             catch (Exception Exe)
             {
-                FillMessageObject("mpmntacmprefdocadl : PreProcess1()", "ILBO0011", Exe.Message);
+                FillMessageObject("mpmntacmprefdocadl : PreProcess2()", "ILBO0012", Exe.Message);
                 throw new Exception(Exe.Message, Exe);
             }
         }
@@ -1899,7 +1899,7 @@ ref System.Exception ex)
             }
             catch (Exception Exe)
             {
-                FillMessageObject("mpmntacmprefdocadl : PreProcess1()", "ILBO0011", Exe.Message);
+                FillMessageObject("mpmntacmprefdocadl : PreProcess3()", "ILBO0013", Exe.Message);
                 throw new Exception(Exe.Message, Exe);
             }
         }
@@ -1914,7 +1914,7 @@ ref System.Exception ex)
             }
             catch (Exception Exe)
             {
-                FillMessageObject("mpmntacmprefdocadl : PreProcess1()", "ILBO0011", Exe.Message);
+                FillMessageObject("mpmntacmprefdocadl : PreProcess3()", "ILBO0013", Exe.Message);
                 throw new Exception(Exe.Message, Exe);
             }
         }

@@ -1312,7 +1312,7 @@ namespace mpmntacmp_
             }
             catch (Exception ex)
             {
-                FillMessageObject("mpmntacmpswpaddnad : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("mpmntacmpswpaddnad : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1324,7 +1324,7 @@ namespace mpmntacmp_
             }
             catch (Exception ex)
             {
-                FillMessageObject("mpmntacmpswpaddnad : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("mpmntacmpswpaddnad : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1411,7 +1411,7 @@ namespace mpmntacmp_
             }
             catch (Exception ex)
             {
-                FillMessageObject("mpmntacmpswpaddnad : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("mpmntacmpswpaddnad : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1423,7 +1423,7 @@ namespace mpmntacmp_
             }
             catch (Exception ex)
             {
-                FillMessageObject("mpmntacmpswpaddnad : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("mpmntacmpswpaddnad : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
