@@ -1685,9 +1685,9 @@ using Plf.Ramco.WebCallout.Interface;
 	        {
 	            try
 	            {
-	                ISessionManager isManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-	                IMessage isMsg = isManager.GetMessageObject();
-	                isMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+	                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+	                IMessage IMsg = ISManager.GetMessageObject();
+	                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 	            }
 	            catch (Exception) { }
 	        }

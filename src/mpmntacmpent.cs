@@ -1939,8 +1939,8 @@ namespace mpmntacmp_
 			try
 			{
 				ISessionManager ISManager = (ISessionManager)(HttpContext.Current.Session["SessionManager"]);
-				IMessage IMessage = ISManager.GetMessageObject();
-				IMessage.AddMessage(sErrNumber, sErrMessage, sMethod,string.Empty,"5");
+				IMessage IMsg = ISManager.GetMessageObject();
+				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod,string.Empty,"5");
 			}
 			catch (Exception) 
 			{

@@ -1840,8 +1840,8 @@ namespace mpmntacmp_
             try
             {
                 ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage Logger = ISManager.GetMessageObject();
-                Logger.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMessage IMsg = ISManager.GetMessageObject();
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {
