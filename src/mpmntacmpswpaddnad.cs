@@ -1552,7 +1552,7 @@ namespace mpmntacmp_
         }
         #endregion
 
-        #region SetValueContextValue Methods
+        #region SetContextValue Methods
         public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref Dictionary<string, object> htContextItems)
         {
             try
